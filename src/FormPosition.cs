@@ -1,0 +1,10 @@
+namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
+{
+    public enum FormPosition
+    {
+        CenterScreen,
+        FirstCenterScreen,
+        OnlyStorage,
+        Manual
+    }
+}

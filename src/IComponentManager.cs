@@ -1,0 +1,9 @@
+namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
+{
+    public interface IComponentManager
+    {
+        object Components { get; }
+
+        IHierarchicalParameterStg GlobalParameterStorage { get; }
+    }
+}

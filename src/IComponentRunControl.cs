@@ -1,0 +1,13 @@
+using System;
+
+namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
+{
+    public interface IComponentRunControl
+    {
+        bool LoadConfiguration(IHierarchicalParameterStg stg);
+		bool AcquireServices(IServiceProvider integrator);
+		bool Start();
+		bool Stop();
+		bool ReleaseServices(); 
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
+{
+    public interface IEditField
+    {
+        string Text { get; set;}
+    }
+}

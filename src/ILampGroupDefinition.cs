@@ -1,0 +1,9 @@
+namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
+{
+    public interface ILampGroupDefinition
+    {
+        LampGroup GroupName { get; }
+
+        int NumberOfLamps { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
+{
+    public interface ILongitudeEventArgs
+	{
+		double Longitude { get; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
+{
+    public interface IMenuCursor 
+    {
+        void SetWait();
+        void SetCurrent();
+        void SetArrow();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
+{
+    /// <summary>
+    /// Position object kinds.
+    /// </summary>
+    public enum PositionObjectType { Marker, Track };
+}
