@@ -13,11 +13,9 @@ namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
 
         bool ShutdownComponents();
 
-        [MarshalAs(UnmanagedType.BStr)]
-        string InstallationRootCatalog { get; set; }
+        string InstallationRootCatalog { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
 
-        [MarshalAs(UnmanagedType.BStr)]
-        string ApplicationDataRootCatalog { get; set; }
+        string ApplicationDataRootCatalog { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
 
         IHierarchicalParameterStg GlobalParameterStorage { get; set; }
 

@@ -7,8 +7,6 @@ namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
     /// Delegates for position object add/update, removal and highlight events.
     /// </summary>
     public delegate void PositionObjectDataEventHandler(IPositionObject positionObjectDataEventArgs);
-    public delegate void RemovePositionObjectDataEventHandler(IRemovePositionObject removePositionObjectDataEventArgs);
-    public delegate void HighlightPositionObjectEventHandler(Object sender, uint uniqueId);
 
     /// <summary>
     /// Adapter that relays position object changes and accepts add, update, remove and export

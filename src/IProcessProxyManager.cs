@@ -6,11 +6,6 @@ using Lornevia.CommonAndInterfaces.Interop.ProcessingManagement;
 namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
 {
     /// <summary>
-    /// Delegate raised with the index of the newly active source application.
-    /// </summary>
-    public delegate void ActiveSourceApplicationChangedHandler(object sender, int appIndex);
-
-    /// <summary>
     /// Process proxy manager, The main control and link mechanism to all global objects.
     /// </summary>
     public interface IProcessProxyManager
