@@ -14,10 +14,9 @@ namespace Lornevia.CommonAndInterfaces.ManagedInterfaces
 			if (sizes.Length == 3)
 			{
                 var numberInfo = new NumberFormatInfo {CurrencyDecimalSeparator = "."};
-			    var n = numberInfo;
-				LeftPercent = System.Convert.ToDouble(sizes[0], n);
-				CenterPercent = System.Convert.ToDouble(sizes[1], n);
-				RightPercent = System.Convert.ToDouble(sizes[2], n);
+				LeftPercent = System.Convert.ToDouble(sizes[0], numberInfo);
+				CenterPercent = System.Convert.ToDouble(sizes[1], numberInfo);
+				RightPercent = System.Convert.ToDouble(sizes[2], numberInfo);
 			}
 			else
 			{
